@@ -5,7 +5,7 @@ namespace Interfaces
     public interface IImageVolume16bitSlices : IImageVolume
     {
         /// <summary>
-        /// /// Returns the specified 2D slice in the 3D Image volume
+        /// Returns the specified 2D slice in the 3D Image volume
         /// </summary>
         /// <param name="sliceIndex">Index of the slice to return</param>
         /// <returns>A 2D image in the volume</returns>
